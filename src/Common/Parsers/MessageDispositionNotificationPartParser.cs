@@ -1,3 +1,4 @@
+using System.Net.Mime;
 using Email.Net.Common.MessageParts;
 
 namespace Email.Net.Common.Parsers

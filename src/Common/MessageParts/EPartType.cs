@@ -1,0 +1,8 @@
+namespace Email.Net.Common.MessageParts
+{
+    public enum EPartType
+    {
+        Text,
+        Message
+    }
+}

@@ -1,0 +1,7 @@
+namespace Email.Net.Common.MessageParts
+{
+    public interface IPart
+    {
+        EPartType Type { get; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Email.Net.Common
+{
+    public class Rfc822Message
+    {
+    }
+}
